@@ -1,6 +1,5 @@
 using System;
 
-[Serializable]
 public partial class ManejadorBotonesMenuLevels : UnityEngine.MonoBehaviour {
 	/// <summary>
 	/// Runs every frame in two phases. While fingers are down, it dims the level button under each
