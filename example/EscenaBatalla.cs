@@ -108,7 +108,7 @@ public static partial class Escenas
 		dano.Effect = Explosion();
 		Agregar<Rigidbody>(go);
 		Agregar<Collider>(go).radius = 4;
-		Agregar<Autorotacion>(go).VelocidadRotacion = 30;
+		Agregar<Autorotacion>(Objeto("Roca", go.transform)).VelocidadRotacion = 30;
 		return Motor.Prefab(go);
 	}
 

@@ -487,11 +487,11 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		}
 		else if (VariablesGlobales.Level == 49)
 		{
-			this.NumeroBossPasarLevel = 3;
+			this.NumeroBossPasarLevel = 2;
 		}
 		else if (VariablesGlobales.Level == 50)
 		{
-			this.NumeroBossPasarLevel = 4;
+			this.NumeroBossPasarLevel = 3;
 		}
 		else
 		{
