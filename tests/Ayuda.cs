@@ -47,7 +47,7 @@ public abstract class Prueba : IDisposable
 
 	protected static bool Muestra(string texto) { return Motor.Pantalla().Any(l => l.Contains(texto)); }
 
-	public void Dispose()
+	public virtual void Dispose()
 	{
 		File.Delete(prefs);
 		Assert.Empty(Motor.errores);
