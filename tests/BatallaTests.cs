@@ -187,6 +187,11 @@ public class BatallaTests : Prueba
 		((DamageManager)nave.GetComponent(typeof(DamageManager))).ApplyDamage(20);
 		Assert.Equal(destruidas + 1, VariablesGlobales.NavesDestruidas);
 		Assert.Equal(reaparece, nave.activeSelf);
+		Assert.True(GameObject.Find("Explosion(Clone)"));
+		if (reaparece) Assert.Equal("NaveDamage", nave.transform.Find("Mesh").renderer.material.name);
+		Motor.Esperar(1.1f);
+		Assert.False(GameObject.Find("Explosion(Clone)"));
+		if (reaparece) Assert.Equal("NaveOriginal", nave.transform.Find("Mesh").renderer.material.name);
 	}
 
 	[Fact]
