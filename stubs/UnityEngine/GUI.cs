@@ -39,7 +39,7 @@ namespace UnityEngine
 
 		public static void Label(Rect posicion, string texto)
 		{
-			Motor.Dibujar(string.Format(CultureInfo.InvariantCulture, "label \"{0}\" at {1} size {2}", texto, posicion, skin.label.fontSize));
+			Motor.Dibujar(string.Format(CultureInfo.InvariantCulture, "label \"{0}\" at {1} size {2}", (texto ?? "").Replace("\n", "\\n"), posicion, skin.label.fontSize));
 		}
 
 		public static void Label(Rect posicion, Texture imagen)
