@@ -57,7 +57,6 @@ public class BatallaTests : Prueba
 	[InlineData(8, 950)]
 	public void LaSaludDelJugadorDependeDelArma(int arma, int salud)
 	{
-		VariablesGlobales.ArmaSeleccionada = arma;
 		Batalla("Survival", 0, arma < 8 ? arma : 0);
 		VariablesGlobales.ArmaSeleccionada = arma;
 		Script<ConfiguradorPartida>("GameLogic").EstablecerSaludPlayer();

@@ -104,23 +104,17 @@ namespace UnityEngine
 		internal static GameObject Clonar(GameObject original, Vector3? posicion, Quaternion? rotacion)
 		{
 			Dictionary<Object, Object> mapa = new Dictionary<Object, Object>();
-			List<Component> copias = new List<Component>();
-			GameObject raiz = CopiarRama(original, null, mapa, copias);
+			GameObject raiz = CopiarRama(original, null, mapa);
 			raiz.name = original.name + "(Clone)";
-			foreach (Component c in copias) CopiarCampos((Component)Keys(mapa, c), c, mapa);
+			foreach (KeyValuePair<Object, Object> par in mapa)
+				if (par.Key is Component && !(par.Key is Transform)) CopiarCampos((Component)par.Key, (Component)par.Value, mapa);
 			raiz.transform.position = posicion ?? original.transform.position;
 			raiz.transform.rotation = rotacion ?? original.transform.rotation;
 			DespertarRama(raiz);
 			return raiz;
 		}
 
-		static Object Keys(Dictionary<Object, Object> mapa, Object copia)
-		{
-			foreach (KeyValuePair<Object, Object> kv in mapa) if (ReferenceEquals(kv.Value, copia)) return kv.Key;
-			return null;
-		}
-
-		static GameObject CopiarRama(GameObject origen, Transform padre, Dictionary<Object, Object> mapa, List<Component> copias)
+		static GameObject CopiarRama(GameObject origen, Transform padre, Dictionary<Object, Object> mapa)
 		{
 			GameObject copia = new GameObject(origen.name);
 			copia.tag = origen.tag;
@@ -138,9 +132,8 @@ namespace UnityEngine
 				nuevo.go = copia;
 				copia.componentes.Add(nuevo);
 				mapa[c] = nuevo;
-				copias.Add(nuevo);
 			}
-			foreach (Transform h in origen.transform.hijos) CopiarRama(h.gameObject, copia.transform, mapa, copias);
+			foreach (Transform h in origen.transform.hijos) CopiarRama(h.gameObject, copia.transform, mapa);
 			return copia;
 		}
 

@@ -184,9 +184,8 @@ namespace UnityEngine
 			{
 				Vector3 p = position;
 				Quaternion r = rotation;
-				if (!(padre is null)) padre.hijos.Remove(this);
-				padre = value;
-				if (!(value is null)) value.hijos.Add(this);
+				Soltar();
+				if (!(value is null)) Colgar(value);
 				position = p;
 				rotation = r;
 			}
