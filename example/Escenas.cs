@@ -18,6 +18,7 @@ public static partial class Escenas
 			case "CAMPAIGN_ESCENA": Batalla(); return true;
 			case "PANTALLA_INTRODUCIR_DATOS_RANKING": IntroducirDatos(); return true;
 			case "PANTALLA_LISTADO_SCORES_RANKING": ListadoScores(); return true;
+			case "ESCENA_INTERMEDIA_INTERSTICIAL": Agregar<Intersticial>(Objeto("Intersticial")); return true;
 			default: return false;
 		}
 	}

@@ -281,7 +281,10 @@ public class BatallaTests : Prueba
 		Assert.False(Script<GUITexture>("BotonResume").enabled);
 		Tocar("BotonPause");
 		Tocar("BotonMenu");
-		Assert.Equal(new[] { "ESCENA_INTERMEDIA_INTERSTICIAL" }, pedidas);
 		Assert.True(VariablesGlobales.ReproducirMusica);
+		Motor.Esperar(0.04f);
+		Assert.Equal(new[] { "ESCENA_INTERMEDIA_INTERSTICIAL", "MENU_PRINCIPAL" }, pedidas);
+		Assert.True(Muestra("texture BotonCampaign") && Muestra("texture BotonExit"));
+		Assert.Contains("sound MusicaMenu playing", Motor.Pantalla());
 	}
 }

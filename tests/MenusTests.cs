@@ -46,7 +46,6 @@ public class MenusTests : Prueba
 		Assert.InRange(PlayerPrefs.GetFloat("SensibilidadControles", 0.5f), 0.24f, 0.26f);
 		Tocar("BotonMainMenu");
 		Assert.Equal(new[] { "ESCENA_INTERMEDIA_INTERSTICIAL" }, pedidas);
-		Assert.Equal("ESCENA_INTERMEDIA_INTERSTICIAL", Motor.escenaDesconocida);
 	}
 
 	[Fact]

@@ -1,5 +1,6 @@
 // Stand-ins for code from outside this project that the scripts call: Boo's runtime string
-// concatenation, UnityScript's Array, and the DirectionalWaypoint and Joystick scripts.
+// concatenation, UnityScript's Array, the DirectionalWaypoint and Joystick scripts, and the ad
+// service's script of the interstitial scene.
 using UnityEngine;
 
 namespace Boo.Lang.Runtime
@@ -49,4 +50,11 @@ public class Joystick : MonoBehaviour
 				position = new Vector2(Mathf.Clamp((t.position.x - r.x - r.width / 2) / (r.width / 2), -1, 1),
 					Mathf.Clamp((t.position.y - r.y - r.height / 2) / (r.height / 2), -1, 1));
 	}
+}
+
+// Stands in for the ad service's script of the interstitial scene (ESCENA_INTERMEDIA_INTERSTICIAL):
+// it shows no ad and, at its Start, loads MENU_PRINCIPAL.
+public class Intersticial : MonoBehaviour
+{
+	public void Start() { Application.LoadLevel("MENU_PRINCIPAL"); }
 }
