@@ -433,16 +433,15 @@ public class GameLogic : UnityEngine.MonoBehaviour
 				yield return new UnityEngine.WaitForSeconds(((float)(4)));
 				UnityEngine.Application.LoadLevel("MENU_PRINCIPAL");
 			}
-			// Exact equality is required. A kill count that skips past the target without landing
-			// on it never ends the level.
-			if (this.NumeroNavesPasarLevel == VariablesGlobales.NavesDestruidas && this.NumeroBossPasarLevel == VariablesGlobales.BossDestruidos)
+			// Both targets must be reached; a kill count that passes a target still ends the level.
+			if (this.NumeroNavesPasarLevel <= VariablesGlobales.NavesDestruidas && this.NumeroBossPasarLevel <= VariablesGlobales.BossDestruidos)
 			{
 				this.FinalPartida = true;
 				this.Musica.Stop();
 				this.ScriptInformacionGUIPartida.MostrarNuevoMensaje("Level Completed");
 				yield return new UnityEngine.WaitForSeconds(((float)(4)));
 				// Levels below 50 unlock the next level and return to the level menu. Level 50
-				// only records the campaign as complete.
+				// records the campaign as complete and returns to the level menu too.
 				if (VariablesGlobales.Level < 50)
 				{
 					this.DesactivarSiguienteNivel(VariablesGlobales.Level + 1);
@@ -451,6 +450,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 				else if (VariablesGlobales.Level == 50)
 				{
 					UnityEngine.PlayerPrefs.SetString("CAMPAIGN_COMPLETADA", "true");
+					UnityEngine.Application.LoadLevel("MENU_LEVELS");
 				}
 			}
 		}

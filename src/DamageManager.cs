@@ -58,8 +58,8 @@ public class DamageManager : MonoBehaviour {
 			HP = (int) (HP - damage);
 		}
 			
-		// Every hit at 0 HP calls Dead again, so an active object can count or respawn more than
-		// once.
+		// A hit at 0 HP calls Dead again; Dead itself ignores the hits that land while the object
+		// is still dying.
 		if (HP <= 0){//Si por el daño la vida se queda en 0 o menos, el objeto muere
 			HP=0;
 			Dead();
@@ -73,6 +73,10 @@ public class DamageManager : MonoBehaviour {
 	/// only spawns the effect.
 	/// </summary>
 	public virtual void Dead(){//Destrucción de un objeto: nave IA, meteorito, boss o escudo de la boss
+		// Only the first death of a frame counts; Update ends the dying state on the next frame.
+		if (Muriendo)
+			return;
+		Muriendo = true;
 		if (Effect)
 			Instantiate(Effect, transform.position, transform.rotation);
 		if(gameObject.tag == "NaveIA"){
@@ -152,6 +156,9 @@ public class DamageManager : MonoBehaviour {
 		}//Fin del else if tag Escudo
 
 	}//Fin del método void Dead 
+	public virtual void Update(){
+		Muriendo = false;
+	}
 	//Método que al ser la NaveIA la culpable de una colisión entre la nave del jugador y la nave IA y la que ha muerto, llama a ApplyDamage de la nave del jugador y a su propio método Dead
 	public virtual void OnControllerColliderHit(ControllerColliderHit hit){
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Follows waypoints and becomes vulnerable once MeteorosDestruidos reaches exactly 40.
+/// Follows waypoints and becomes vulnerable once MeteorosDestruidos reaches 40.
 /// </summary>
 [System.Serializable]
 public class IABoss : MonoBehaviour
@@ -49,8 +49,8 @@ public class IABoss : MonoBehaviour
 				ActiveWaypoint=ActiveWaypoint.CalculateTargetPosition(transform.position,DistanciaMinimaPunto);
 			}
 			
-			// The check is an exact match at 40, and nothing here clears the flag again.
-			if(MeteorosDestruidos==40){
+			// Any count from 40 up turns it vulnerable, and nothing here clears the flag again.
+			if(MeteorosDestruidos>=40){
 				
 				((DamageManager)GetComponent(typeof(DamageManager))).Vulnerable=true;
 			}

@@ -40,8 +40,8 @@ public class ManejadorNavePlayer : MonoBehaviour
 		 public virtual void  Update (){
 			
 			// The angles only change while the stick is off-center, so the aim holds when the
-			// stick is released.
-			if(Mathf.Abs(JoystickControl.position.y)>0||Mathf.Abs(JoystickControl.position.x)>0 )
+			// stick is released; without ActivarJoystick there is no stick to read.
+			if(ActivarJoystick && (Mathf.Abs(JoystickControl.position.y)>0||Mathf.Abs(JoystickControl.position.x)>0) )
 			{
 				
 				 // The stick's y drives pitch (EjeX) and its x drives yaw (EjeY).

@@ -92,6 +92,9 @@ public class BatallaTests : Prueba
 		Assert.Equal(60, giro.y, 1);
 		Assert.Equal(330, giro.x, 1);
 		Assert.NotEqual(mirilla.z, GameObject.Find("Mirilla_1").transform.rotation.z);
+		new GameObject("NaveSinMando").AddComponent(typeof(ManejadorNavePlayer));
+		Motor.Frame();
+		Assert.Empty(Motor.errores);
 	}
 
 	[Fact]
@@ -139,6 +142,8 @@ public class BatallaTests : Prueba
 		Motor.Frame();
 		Assert.False(((DamageManager)jefe.GetComponent(typeof(DamageManager))).Vulnerable);
 		((DamageManager)escudos[0].GetComponent(typeof(DamageManager))).ApplyDamage(20);
+		((DamageManager)escudos[0].GetComponent(typeof(DamageManager))).ApplyDamage(20);
+		Assert.Equal(40, ((IABoss)jefe.GetComponent(typeof(IABoss))).MeteorosDestruidos);
 		Motor.Frame();
 		Assert.Equal(0, Cuantos("EscudoBoss"));
 		Assert.True(((DamageManager)jefe.GetComponent(typeof(DamageManager))).Vulnerable);
@@ -183,7 +188,9 @@ public class BatallaTests : Prueba
 		Batalla(modo, 1);
 		VariablesGlobales.NavesDestruidas = destruidas;
 		GameObject nave = Naves()[3];
-		((DamageManager)nave.GetComponent(typeof(DamageManager))).ApplyDamage(20);
+		DamageManager dano = (DamageManager)nave.GetComponent(typeof(DamageManager));
+		dano.ApplyDamage(20);
+		dano.ApplyDamage(20);
 		Assert.Equal(destruidas + 1, VariablesGlobales.NavesDestruidas);
 		Assert.Equal(reaparece, nave.activeSelf);
 		Assert.True(GameObject.Find("Explosion(Clone)"));
@@ -191,6 +198,8 @@ public class BatallaTests : Prueba
 		Motor.Esperar(1.1f);
 		Assert.False(GameObject.Find("Explosion(Clone)"));
 		if (reaparece) Assert.Equal("NaveOriginal", nave.transform.Find("Mesh").renderer.material.name);
+		dano.ApplyDamage(20);
+		Assert.Equal(destruidas + (reaparece ? 2 : 1), VariablesGlobales.NavesDestruidas);
 	}
 
 	[Fact]
@@ -211,18 +220,20 @@ public class BatallaTests : Prueba
 		DamageManager jefe = (DamageManager)GameObject.FindGameObjectWithTag("BossIA").GetComponent(typeof(DamageManager));
 		jefe.Vulnerable = true;
 		jefe.ApplyDamage(1000);
+		jefe.ApplyDamage(1000);
 		Motor.Frame();
 		Assert.False(jefe);
 		Assert.Equal(3, Cuantos("BossIA"));
 	}
 
 	[Theory]
-	[InlineData(49, "MENU_LEVELS")]
-	[InlineData(50, null)]
-	public void AlcanzarAmbosObjetivosCompletaElNivel(int nivel, string escena)
+	[InlineData(49, 0)]
+	[InlineData(50, 0)]
+	[InlineData(49, 2)]
+	public void AlcanzarAmbosObjetivosCompletaElNivel(int nivel, int sobrantes)
 	{
 		Batalla("Campaign", nivel);
-		VariablesGlobales.NavesDestruidas = Logica().NumeroNavesPasarLevel;
+		VariablesGlobales.NavesDestruidas = Logica().NumeroNavesPasarLevel + sobrantes;
 		foreach (GameObject jefe in GameObject.FindGameObjectsWithTag("BossIA"))
 		{
 			DamageManager dano = (DamageManager)jefe.GetComponent(typeof(DamageManager));
@@ -232,7 +243,7 @@ public class BatallaTests : Prueba
 		Motor.Frame();
 		Assert.True(Muestra("Level Completed"));
 		Motor.Esperar(4.1f);
-		Assert.Equal(escena, pedidas.FirstOrDefault());
+		Assert.Equal(new[] { "MENU_LEVELS" }, pedidas);
 		Assert.Equal(nivel == 49 ? "true" : "false", PlayerPrefs.GetString("LEVEL_50_ACTIVADO", "false"));
 		Assert.Equal(nivel == 50 ? "true" : "false", PlayerPrefs.GetString("CAMPAIGN_COMPLETADA", "false"));
 	}
