@@ -24,13 +24,14 @@ public class GUIProgresivo : MonoBehaviour {
 	
 	public GUIProgresivo()
 	{
-		SizeFontGUI=Screen.width/40;
-		SizaOriginalFontGUI=SizeFontGUI;
-		SizeMaximoFontGUI=SizeFontGUI*2;	
 	}
 
 	public void Awake () 
 	{
+		// The screen is read here, as Unity allows no Screen access in a constructor.
+		SizeFontGUI=Screen.width/40;
+		SizaOriginalFontGUI=SizeFontGUI;
+		SizeMaximoFontGUI=SizeFontGUI*2;	
 		Ancho_GUI=Screen.width;
 		Alto_GUI=Screen.height/2;    
 		Posicion_X=Screen.width/2-Ancho_GUI/2;

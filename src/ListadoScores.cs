@@ -14,8 +14,8 @@ public class ListadoScores : MonoBehaviour
 		public GUISkin MiSkinTABLACABECERA;
 		public GUISkin MiSkinTABLAVACIA;
 		public GUISkin MiSkin;
-		int AnchoPantalla = Screen.width;
-		float AnchoFila=Screen.width/4;
+		int AnchoPantalla;
+		float AnchoFila;
 		float Ancho_GUI_CIRCUITO;
 		float Alto_GUI_CIRCUITO;
 		float Posicion_X_CIRCUITO;
@@ -35,6 +35,9 @@ public class ListadoScores : MonoBehaviour
 		int NumeroScores;
 		
 		 public virtual void  Awake (){
+			// The screen is read here, as Unity allows no Screen access in a field initializer.
+			AnchoPantalla = Screen.width;
+			AnchoFila=Screen.width/4;
 			SituarBotones();
 			// Integer division: fonts are 1/60 of the screen width, so 13 px at 800 wide.
 			MiSkinTABLA.label.fontSize=Screen.width/60;
@@ -196,11 +199,11 @@ public class ListadoScores : MonoBehaviour
 			string url="http://www.highscores.example/Unity3D/DataBaseHighScoreGunnerAlienSpore.php";
 			WWW w = new WWW(url,form);
 			
-			if (w == null) {
+			yield return w;
+			
+			if (w.error != null) {
 				Debug.Log ("ERROR");
 			}
-			
-			yield return w;
 			
 			// For "a</next>10</next>b</next>20</next>" the split gives 5 pieces, the last one
 			// empty, and (5-1)/2 = 2 scores. Empty text gives 1 piece and 0 scores.

@@ -20,20 +20,20 @@ public class ManejadorBotonesMenuControles : MonoBehaviour
 	private 			GUILoading ScriptGUILoading;
 
 	/// <summary>
-	/// Layout is computed once from the screen size at construction; a later resolution or
+	/// Layout is computed once from the screen size at Awake; a later resolution or
 	/// orientation change is not picked up. Example: on 1200x800 the slider is 800 wide, 53.33
 	/// tall, left edge at 200, top at 400.
 	/// </summary>
 	public ManejadorBotonesMenuControles(){
 		maxSliderValue=1;
-		
+	}
+
+	public virtual void Awake () {
+		// The screen is read here, as Unity allows no Screen access in a constructor.
 		AnchoSlider   =Screen.width /1.5f;
 		AltoSlider    =Screen.height/15;
 		PosXSlider    =(Screen.width/2) - (AnchoSlider/2);
 		PosYSlider    =(Screen.height/2);
-	}
-
-	public virtual void Awake () {
 		ScriptGUILoading = (GUILoading)GameObject.Find("ObjetoGUILoading").GetComponent("GUILoading");
 		SituarBotones();
 		MiSkin.label.fontSize=Screen.width/40;

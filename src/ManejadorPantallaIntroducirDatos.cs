@@ -51,14 +51,15 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 	public ManejadorPantallaIntroducirDatos()
 	{
 		NombreIntroducidoTextField="Enter name";
-		AnchoTextField=Screen.width/4;
-		AltoTextField=Screen.height/20;
-		PosX=Screen.width/2-AnchoTextField/2;
-		PosY=Screen.height/2.7f;
 	}
 	
 	public void Awake () 
 	{
+		// The screen is read here, as Unity allows no Screen access in a constructor.
+		AnchoTextField=Screen.width/4;
+		AltoTextField=Screen.height/20;
+		PosX=Screen.width/2-AnchoTextField/2;
+		PosY=Screen.height/2.7f;
 		ScriptGUILoading=(GUILoading)GameObject.Find("ObjetoGUILoading").GetComponent("GUILoading");
 		ObjetoTextoMensajeConectando=GameObject.Find("GUITextoMensajeConectando");
 
@@ -219,7 +220,10 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 		
 		yield return w;
 		
-		TextoMensajeConectando.text="DATA RECEIVED!!!";
+		if(w.error==null)
+			TextoMensajeConectando.text="DATA RECEIVED!!!";
+		else
+			TextoMensajeConectando.text="CONNECTION ERROR!!!";
 		
 	
 	}	

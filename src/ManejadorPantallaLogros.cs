@@ -9,15 +9,15 @@ public class ManejadorPantallaLogros : MonoBehaviour {
 	public GUISkin MiSkin;
 	
 	/// <summary>
-	/// Field initializers read the screen size once, when the component is created, so these widths
-	/// do not follow a later resolution or orientation change.
+	/// Awake reads the screen size once, so these widths do not follow a later resolution or
+	/// orientation change.
 	/// </summary>
-	int AnchoPantalla = Screen.width;
+	int AnchoPantalla;
 	/// <summary>
 	/// Integer division: a 1024-pixel-wide screen gives 204, not 204.8, before the value is stored
 	/// as a float.
 	/// </summary>
-	float AnchoFila = Screen.width / 5;
+	float AnchoFila;
 	
 	private int selected = -1;
 	
@@ -36,6 +36,9 @@ public class ManejadorPantallaLogros : MonoBehaviour {
 
 	
 	public void Awake () {
+		// The screen is read here, as Unity allows no Screen access in a field initializer.
+		AnchoPantalla = Screen.width;
+		AnchoFila = Screen.width / 5;
         ObjetoTextoLoading = GameObject.Find("GUILoading");
 		SituarBotones();
 		MiSkin.label.fontSize = Screen.width / 40;

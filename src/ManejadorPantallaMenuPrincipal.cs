@@ -39,6 +39,14 @@ public virtual void  Awake (){
 public virtual void  Update (){
         
     //DETECTAR PULSACIONES Y CAMBIO DE ESTADO DE LOS BOTONES
+    // The flags are set anew from each frame's touches, so a finger that slides off a button and
+    // lifts elsewhere cancels it, and the button's opacity returns.
+    if(Input.touchCount > 0)
+    {
+        BotonCampaignModePulsado = BotonSurvivalModePulsado = BotonSeleccionarControlesPulsado = BotonSalirPulsado = BotonRankingOnlinePulsado = false;
+        foreach(GUITexture boton in new GUITexture[]{ImagenBotonCampaignMode, ImagenBotonSurvivalMode, ImagenBotonSeleccionarControles, ImagenBotonSalir, ImagenBotonRankingOnline})
+            CambiarOpacidad(boton, 0.7f);
+    }
     for(var i=0; i<Input.touchCount; i++)
     {                   
         

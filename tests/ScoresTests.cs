@@ -40,6 +40,17 @@ public class ScoresTests : Prueba
 	}
 
 	[Fact]
+	public void UnEnvioSinServidorNoSeDaPorRecibido()
+	{
+		servidor.Stop();
+		Cargar("PANTALLA_INTRODUCIR_DATOS_RANKING");
+		Tocar("BotonSubmit");
+		Motor.Frame();
+		Assert.True(Muestra("\"CONNECTION ERROR!!!\""));
+		Assert.False(Muestra("DATA RECEIVED!!!"));
+	}
+
+	[Fact]
 	public void LaListaMuestraLasFilasDelServidorEnOrden()
 	{
 		Enviar("action=submit_highscore&name=Ana&score=12");
