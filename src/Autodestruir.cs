@@ -12,7 +12,7 @@ public class Autodestruir : UnityEngine.MonoBehaviour
 	public virtual  void Start()
 	{
 		// The object is destroyed nTime seconds after Start, 1 by default.
-		UnityEngine.Object.Destroy(((UnityEngine.Object)(((UnityEngine.Component)this).gameObject)), this.nTime);
+		UnityEngine.Object.Destroy(this.gameObject, this.nTime);
 	}
 	
 	public virtual  void Main()

@@ -10,9 +10,9 @@ public class Autorotacion : UnityEngine.MonoBehaviour
 	
 	public virtual  void Update()
 	{
-		((UnityEngine.Component)this).transform.Rotate(UnityEngine.Vector3.right * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
-		((UnityEngine.Component)this).transform.Rotate(UnityEngine.Vector3.up * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
-		((UnityEngine.Component)this).transform.Rotate(UnityEngine.Vector3.forward * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
+		this.transform.Rotate(UnityEngine.Vector3.right * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
+		this.transform.Rotate(UnityEngine.Vector3.up * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
+		this.transform.Rotate(UnityEngine.Vector3.forward * this.VelocidadRotacion * UnityEngine.Time.deltaTime);
 	}
 	
 	public virtual  void Main()

@@ -40,7 +40,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		// Music is handed back to this scene's own "Musica" object. An object with that name must
 		// exist, as must "InformacionGUIPartida".
 		VariablesGlobales.ReproducirMusica = false;
-		this.Musica = ((UnityEngine.AudioSource)((UnityEngine.AudioSource)(((UnityEngine.GameObject)UnityEngine.GameObject.Find("Musica")).GetComponent(typeof(UnityEngine.AudioSource)))));
+		this.Musica = (UnityEngine.AudioSource)UnityEngine.GameObject.Find("Musica").GetComponent(typeof(UnityEngine.AudioSource));
 		this.Musica.Play();
 		// Targets are computed only in Campaign mode. In Survival they keep their Inspector values
 		// and are used only for display.
@@ -48,13 +48,13 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		{
 			this.EstablecerFinalLevel();
 		}
-		this.ScriptInformacionGUIPartida = ((InformacionGUIPartida)((InformacionGUIPartida)(((UnityEngine.GameObject)UnityEngine.GameObject.Find("InformacionGUIPartida")).GetComponent(typeof(InformacionGUIPartida)))));
-		this.AnchoPantalla = ((float)(((float)(((int)(UnityEngine.Screen.width))))));
-		this.Ancho_GUI_LAP = ((float)(((float)(((int)(UnityEngine.Screen.width))))));
-		this.Alto_GUI_LAP = ((float)((UnityEngine.Screen.width / 5)));
+		this.ScriptInformacionGUIPartida = (InformacionGUIPartida)UnityEngine.GameObject.Find("InformacionGUIPartida").GetComponent(typeof(InformacionGUIPartida));
+		this.AnchoPantalla = UnityEngine.Screen.width;
+		this.Ancho_GUI_LAP = UnityEngine.Screen.width;
+		this.Alto_GUI_LAP = UnityEngine.Screen.width / 5;
 		// 0.001 of the screen size puts the label almost at the top-left corner.
-		this.Posicion_X_LAP = ((float)(((float)(((int)(this.AnchoPantalla)))) * 0.001f));
-		this.Posicion_Y_LAP = ((float)(((float)(((int)(UnityEngine.Screen.height)))) * 0.001f));
+		this.Posicion_X_LAP = this.AnchoPantalla * 0.001f;
+		this.Posicion_Y_LAP = UnityEngine.Screen.height * 0.001f;
 		this.MiSkin.label.fontSize = UnityEngine.Screen.width / 50;
 		this.MiSkin.label.normal.textColor = UnityEngine.Color.white;
 	}
@@ -62,7 +62,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 	public virtual  void Start()
 	{
 		this.Player = UnityEngine.GameObject.FindGameObjectWithTag("Player");
-		this.ScriptDamagePlayer = ((DamageManager)((DamageManager)(this.Player.GetComponent(typeof(DamageManager)))));
+		this.ScriptDamagePlayer = (DamageManager)this.Player.GetComponent(typeof(DamageManager));
 		// Kill counters are shared statics, so they are reset at the start of each round.
 		VariablesGlobales.NavesDestruidas = 0;
 		VariablesGlobales.BossDestruidos = 0;
@@ -90,7 +90,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 				this.ScriptInformacionGUIPartida.MostrarNuevoMensaje("Game Over");
 				// This wait uses scaled time, so a timeScale of 0 set by the pause menu holds the
 				// Game Over screen.
-				yield return new UnityEngine.WaitForSeconds(((float)(4)));
+				yield return new UnityEngine.WaitForSeconds(4);
 				// The best score is saved only after the message delay, just before the ranking
 				// scene loads.
 				this.GrabarPuntuacionMaximaSurvival();
@@ -104,7 +104,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 				this.FinalPartida = true;
 				this.Musica.Stop();
 				this.ScriptInformacionGUIPartida.MostrarNuevoMensaje("Game Over");
-				yield return new UnityEngine.WaitForSeconds(((float)(4)));
+				yield return new UnityEngine.WaitForSeconds(4);
 				UnityEngine.Application.LoadLevel("MENU_PRINCIPAL");
 			}
 			// Both targets must be reached; a kill count that passes a target still ends the level.
@@ -113,7 +113,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 				this.FinalPartida = true;
 				this.Musica.Stop();
 				this.ScriptInformacionGUIPartida.MostrarNuevoMensaje("Level Completed");
-				yield return new UnityEngine.WaitForSeconds(((float)(4)));
+				yield return new UnityEngine.WaitForSeconds(4);
 				// Levels below 50 unlock the next level and return to the level menu. Level 50
 				// records the campaign as complete and returns to the level menu too.
 				if (VariablesGlobales.Level < 50)
@@ -136,11 +136,11 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		if (VariablesGlobales.Modo == "Campaign")
 		{
 			// Remaining enemies are targets minus kills, combining ships and bosses.
-			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), ((string)(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies Remaining : "), (this.NumeroNavesPasarLevel + this.NumeroBossPasarLevel) - (VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos)))));
+			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies Remaining : "), (this.NumeroNavesPasarLevel + this.NumeroBossPasarLevel) - (VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos)));
 		}
 		else if (VariablesGlobales.Modo == "Survival")
 		{
-			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), ((string)(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies : "), VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos))));
+			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies : "), VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos));
 		}
 	}
 	
@@ -148,7 +148,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 	{
 		// Ships needed grow by 20 per level on top of 100. For example, level 5 gives 100 * (0.2 *
 		// 5) + 100 = 200 ships.
-		this.NumeroNavesPasarLevel = ((int)(((100 * (0.2f * VariablesGlobales.Level)) + 100)));
+		this.NumeroNavesPasarLevel = (int)((100 * (0.2f * VariablesGlobales.Level)) + 100);
 		// Only these levels need bosses. Any level not listed, including one out of range, needs
 		// none.
 		if (VariablesGlobales.Level == 10 || VariablesGlobales.Level == 20 || VariablesGlobales.Level == 30 || VariablesGlobales.Level == 40 || VariablesGlobales.Level == 41 || VariablesGlobales.Level == 42 || VariablesGlobales.Level == 43 || VariablesGlobales.Level == 44 || VariablesGlobales.Level == 45)
@@ -177,7 +177,7 @@ public class GameLogic : UnityEngine.MonoBehaviour
 	{
 		// The key has the form "LEVEL_<n>_ACTIVADO". For example, level 7 unlocks
 		// "LEVEL_8_ACTIVADO".
-		string str = ((string)(RuntimeServices.op_Addition(RuntimeServices.op_Addition("LEVEL_", level), "_ACTIVADO")));
+		string str = RuntimeServices.op_Addition(RuntimeServices.op_Addition("LEVEL_", level), "_ACTIVADO");
 		UnityEngine.PlayerPrefs.SetString(str, "true");
 	}
 	

@@ -40,15 +40,15 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 	
 	public virtual  void Awake()
 	{
-		this.EfectoSonoroLevelCompletado = ((UnityEngine.AudioSource)((UnityEngine.AudioSource)(((UnityEngine.Component)this).GetComponent(typeof(UnityEngine.AudioSource)))));
+		this.EfectoSonoroLevelCompletado = (UnityEngine.AudioSource)this.GetComponent(typeof(UnityEngine.AudioSource));
 		if (this.MensajeTexto)
 		{
-			this.Ancho_GUI = ((float)(((int)(UnityEngine.Screen.width))));
-			this.Alto_GUI = ((float)((UnityEngine.Screen.height / 2)));
-			this.Posicion_X = ((float)((UnityEngine.Screen.width / 2) - (this.Ancho_GUI / 2)));
-			this.Posicion_Y = ((float)(((float)(((int)(UnityEngine.Screen.height))) * 0.3f)));
+			this.Ancho_GUI = UnityEngine.Screen.width;
+			this.Alto_GUI = UnityEngine.Screen.height / 2;
+			this.Posicion_X = (UnityEngine.Screen.width / 2) - (this.Ancho_GUI / 2);
+			this.Posicion_Y = UnityEngine.Screen.height * 0.3f;
 			// On a 1200 px wide screen the font starts at 40 and peaks at 80.
-			this.SizeGUI = ((float)((UnityEngine.Screen.width / 30)));
+			this.SizeGUI = UnityEngine.Screen.width / 30;
 			this.SizeOriginalGUI = this.SizeGUI;
 			this.SizeMaximoGUI = this.SizeGUI * 2;
 		}
@@ -56,11 +56,11 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 		{
 			// An image starts at half the screen width and peaks at the full width. OnGUI centres
 			// it on Posicion_X/Y.
-			this.SizeGUI = ((float)((UnityEngine.Screen.width / 2)));
+			this.SizeGUI = UnityEngine.Screen.width / 2;
 			this.SizeOriginalGUI = this.SizeGUI;
 			this.SizeMaximoGUI = this.SizeGUI * 2;
-			this.Posicion_X = ((float)(((float)(((int)(UnityEngine.Screen.width))) * 0.51f)));
-			this.Posicion_Y = ((float)(((float)(((int)(UnityEngine.Screen.height))) * 0.6f)));
+			this.Posicion_X = UnityEngine.Screen.width * 0.51f;
+			this.Posicion_Y = UnityEngine.Screen.height * 0.6f;
 		}
 	}
 	
@@ -79,14 +79,14 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 			UnityEngine.GUI.skin = this.MiSkin;
 			if (this.MensajeTexto)
 			{
-				UnityEngine.GUI.skin.label.fontSize = ((int)(this.SizeGUI));
+				UnityEngine.GUI.skin.label.fontSize = (int)this.SizeGUI;
 				UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X, this.Posicion_Y, this.Ancho_GUI, this.Alto_GUI), this.TextoInformacion);
 			}
 			else
 			{
 				// The height is the width divided by 1.3, which keeps the image's aspect as it
 				// scales.
-				UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X - (this.SizeGUI / 2), this.Posicion_Y - (this.SizeGUI / 2), this.SizeGUI, this.SizeGUI / 1.3f), ((UnityEngine.Texture)(this.ImagenInformacion)));
+				UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X - (this.SizeGUI / 2), this.Posicion_Y - (this.SizeGUI / 2), this.SizeGUI, this.SizeGUI / 1.3f), this.ImagenInformacion);
 			}
 		}
 	}
@@ -97,7 +97,7 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 		// start. After that both flags are false and the size stays put.
 		if (this.AumentarGUI)
 		{
-			this.SizeGUI += ((float)((600 * UnityEngine.Time.deltaTime)));
+			this.SizeGUI += 600 * UnityEngine.Time.deltaTime;
 			if (!(this.SizeGUI < this.SizeMaximoGUI))
 			{
 				this.DisminuirGUI = true;
@@ -106,7 +106,7 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 		}
 		if (this.DisminuirGUI)
 		{
-			this.SizeGUI -= ((float)((800 * UnityEngine.Time.deltaTime)));
+			this.SizeGUI -= 800 * UnityEngine.Time.deltaTime;
 			if (!(this.SizeGUI > this.SizeOriginalGUI))
 			{
 				this.DisminuirGUI = false;
@@ -120,7 +120,7 @@ public class InformacionGUIPartida : UnityEngine.MonoBehaviour
 	
 	public virtual  void MostrarNuevoMensaje(string msg)
 	{
-		this.TextoInformacion = ((string)(msg));
+		this.TextoInformacion = msg;
 		this.MostrarMensaje = true;
 	}
 	

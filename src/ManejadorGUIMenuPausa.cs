@@ -50,8 +50,8 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 	
 	public virtual  void Start()
 	{
-		((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = false;
-		((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = false;
+		((UnityEngine.GUITexture)this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))).enabled = false;
+		((UnityEngine.GUITexture)this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))).enabled = false;
 		this.pausa = false;
 		UnityEngine.Time.timeScale = 1;
 		UnityEngine.AudioListener.volume = 1;
@@ -66,12 +66,12 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 			{
 				// Pause is accepted only while not paused, and Resume or Menu only while paused.
 				// This stops a hidden button from acting.
-				if (this.ImagenBotonPausa.HitTest(((UnityEngine.Vector3)(UnityEngine.Input.GetTouch(index).position))) && !this.pausa)
+				if (this.ImagenBotonPausa.HitTest(UnityEngine.Input.GetTouch(index).position) && !this.pausa)
 				{
 					this.BotonPausaPulsado = true;
 					ManejadorGUIMenuPausa.JuegoPausado = true;
 				}
-				else if (this.ImagenBotonResume.HitTest(((UnityEngine.Vector3)(UnityEngine.Input.GetTouch(index).position))) && this.pausa)
+				else if (this.ImagenBotonResume.HitTest(UnityEngine.Input.GetTouch(index).position) && this.pausa)
 				{
 					UnityEngine.Color colorResume = this.ImagenBotonResume.color;
 					// Half alpha marks the button as pressed until release. On release it goes
@@ -80,7 +80,7 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 					this.ImagenBotonResume.color = colorResume;
 					this.BotonResumePulsado = true;
 				}
-				else if (this.ImagenBotonMenuPrincipal.HitTest(((UnityEngine.Vector3)(UnityEngine.Input.GetTouch(index).position))) && this.pausa)
+				else if (this.ImagenBotonMenuPrincipal.HitTest(UnityEngine.Input.GetTouch(index).position) && this.pausa)
 				{
 					UnityEngine.Color colorMenu = this.ImagenBotonMenuPrincipal.color;
 					colorMenu.a = 0.5f;
@@ -100,8 +100,8 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 			// runs, so touches are still read while paused.
 			UnityEngine.Time.timeScale = 0;
 			UnityEngine.AudioListener.volume = 0;
-			((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = true;
-			((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = true;
+			((UnityEngine.GUITexture)this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))).enabled = true;
+			((UnityEngine.GUITexture)this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))).enabled = true;
 		}
 		else if (UnityEngine.Input.touchCount == 0 && this.BotonResumePulsado)
 		{
@@ -113,8 +113,8 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 			this.pausa = false;
 			UnityEngine.Time.timeScale = 1;
 			UnityEngine.AudioListener.volume = 1;
-			((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = false;
-			((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))))).enabled = false;
+			((UnityEngine.GUITexture)this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture))).enabled = false;
+			((UnityEngine.GUITexture)this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture))).enabled = false;
 		}
 		else if (UnityEngine.Input.touchCount == 0 && this.BotonMenuPrincipalPulsado)
 		{
@@ -132,9 +132,9 @@ public class ManejadorGUIMenuPausa : UnityEngine.MonoBehaviour
 	
 	public virtual  void SituarBotonesMenuPausa()
 	{
-		this.ImagenBotonPausa = ((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonPause.GetComponent(typeof(UnityEngine.GUITexture)))));
-		this.ImagenBotonResume = ((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture)))));
-		this.ImagenBotonMenuPrincipal = ((UnityEngine.GUITexture)((UnityEngine.GUITexture)(this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture)))));
+		this.ImagenBotonPausa = (UnityEngine.GUITexture)this.BotonPause.GetComponent(typeof(UnityEngine.GUITexture));
+		this.ImagenBotonResume = (UnityEngine.GUITexture)this.BotonResume.GetComponent(typeof(UnityEngine.GUITexture));
+		this.ImagenBotonMenuPrincipal = (UnityEngine.GUITexture)this.BotonMenuPrincipal.GetComponent(typeof(UnityEngine.GUITexture));
 		
 		UnityEngine.Color colorPausa = this.ImagenBotonPausa.color;
 		colorPausa.a = 0.15f;
