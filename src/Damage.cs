@@ -20,7 +20,7 @@ public class Damage : MonoBehaviour {
     /// damage from this projectile.
     /// </summary>
     public virtual void NormalDamage(Collision collision){
-        if (((DamageManager) collision.gameObject.GetComponent(typeof(DamageManager)))) {//Si objeto contra el que se choca tiene script DamageManager el daño se llamara desde DamageManager no desde este script
+        if (collision.gameObject.GetComponent(typeof(DamageManager))) {//Si objeto contra el que se choca tiene script DamageManager el daño se llamara desde DamageManager no desde este script
             ((DamageManager) collision.gameObject.GetComponent(typeof(DamageManager))).ApplyDamage(v);
         }
     }

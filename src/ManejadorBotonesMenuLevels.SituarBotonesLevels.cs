@@ -570,7 +570,7 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 		// The last column of every row is 1.5 times wider and is kept as a float, so it is not
 		// truncated. For example, 106 × 1.5 = 159. At x = 19 × 57.6 = 1094.4 for a 1280-wide
 		// screen, the right edge is 1253.4, which stays inside the screen.
-		float anchoImagenNivel_10 = (float) tamanoY*1.5f;
+		float anchoImagenNivel_10 = tamanoY*1.5f;
 		Rect posicionImagenNivel_10_w = ImagenBotonLevel_10.guiTexture.pixelInset;
 		posicionImagenNivel_10_w.width = anchoImagenNivel_10;
 		ImagenBotonLevel_10.guiTexture.pixelInset = posicionImagenNivel_10_w;
@@ -893,7 +893,7 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 		
 		
 		ImagenBotonLevel_20.transform.localScale = Vector3.zero;
-		float anchoImagenNivel_20 = (float) tamanoY*1.5f;
+		float anchoImagenNivel_20 = tamanoY*1.5f;
 		Rect posicionImagenNivel_20_w = ImagenBotonLevel_20.guiTexture.pixelInset;
 		posicionImagenNivel_20_w.width = anchoImagenNivel_20;
 		ImagenBotonLevel_20.guiTexture.pixelInset = posicionImagenNivel_20_w;
@@ -1213,7 +1213,7 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 		
 		
 		ImagenBotonLevel_30.transform.localScale = Vector3.zero;
-		float anchoImagenNivel_30 = (float) tamanoY*1.5f;
+		float anchoImagenNivel_30 = tamanoY*1.5f;
 		Rect posicionImagenNivel_30_w = ImagenBotonLevel_30.guiTexture.pixelInset;
 		posicionImagenNivel_30_w.width = anchoImagenNivel_30;
 		ImagenBotonLevel_30.guiTexture.pixelInset = posicionImagenNivel_30_w;
@@ -1535,7 +1535,7 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 		
 		
 		ImagenBotonLevel_40.transform.localScale = Vector3.zero;
-		float anchoImagenNivel_40 = (float) tamanoY*1.5f;
+		float anchoImagenNivel_40 = tamanoY*1.5f;
 		Rect posicionImagenNivel_40_w = ImagenBotonLevel_40.guiTexture.pixelInset;
 		posicionImagenNivel_40_w.width = anchoImagenNivel_40;
 		ImagenBotonLevel_40.guiTexture.pixelInset = posicionImagenNivel_40_w;
@@ -1856,7 +1856,7 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 		ImagenBotonLevel_50.transform.localScale = Vector3.zero;
 		// Last button of the bottom row. It uses the same 1.5 width and the x = 19 × huecoInicio
 		// column as levels 10, 20, 30 and 40.
-		float anchoImagenNivel_50 = (float) tamanoY*1.5f;
+		float anchoImagenNivel_50 = tamanoY*1.5f;
 		Rect posicionImagenNivel_50_w = ImagenBotonLevel_50.guiTexture.pixelInset;
 		posicionImagenNivel_50_w.width = anchoImagenNivel_50;
 		ImagenBotonLevel_50.guiTexture.pixelInset = posicionImagenNivel_50_w;
