@@ -59,8 +59,6 @@ public class ListadoScores : MonoBehaviour
 		 public virtual void  Update (){
 			
 			
-			 // Always true, so the check below just tests whether the button was touched.
-			 bool BotonPulsado=true;
 			if (Input.touchCount > 0)
 			{
 				Touch touch = Input.touches[0];
@@ -128,7 +126,7 @@ public class ListadoScores : MonoBehaviour
 			if (Input.touchCount==0)
 			{
 
-	            if (BotonMenuPrincipalPulsado==BotonPulsado)
+	            if (BotonMenuPrincipalPulsado)
 				{
 					 float LucesBrillaY=0.7f;
 					Color LucesBrillaColorY=ImagenBotonMenuPrincipal.color;

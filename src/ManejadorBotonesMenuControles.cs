@@ -48,7 +48,6 @@ public class ManejadorBotonesMenuControles : MonoBehaviour
 	}
 	
 	public virtual void Update () {
-		bool boomCiclo=true;
 	    for (int i = 0; i < Input.touchCount; ++i) {
 			if(ImagenBotonMenuPrincipal.HitTest(Input.GetTouch(i).position)){
 						    float alphaLevel = 0.5f;
@@ -61,7 +60,7 @@ public class ManejadorBotonesMenuControles : MonoBehaviour
 		// Loading starts only once every finger is lifted after a touch on the button, so the
 		// scene changes on release, not on press. The flag is never cleared, so this repeats each
 		// frame until the level loads.
-		if(Input.touchCount==0 && (BotonMenuPrincipalPulsado==boomCiclo)){
+		if(Input.touchCount==0 && BotonMenuPrincipalPulsado){
 			ScriptGUILoading.ActivarLoading();
 			float alphaLevel2 = 0.7f;
 			Color tempColor2 = ImagenBotonMenuPrincipal.color;

@@ -14,10 +14,9 @@ public class ManejadorMusicaFondo : MonoBehaviour
 		// destroyed still gets one briefly.
 		SoundSource = gameObject.AddComponent(typeof(AudioSource)) as AudioSource;
 		
-		GameObject[] objs = null;
 		// Only objects carrying this tag count. If this object is not tagged, duplicates are never
 		// found.
-		objs = GameObject.FindGameObjectsWithTag("ObjetoMusicaFondo");
+		GameObject[] objs = GameObject.FindGameObjectsWithTag("ObjetoMusicaFondo");
 		
 		// More than one tagged object means an earlier copy already exists. Destroy takes effect
 		// at the end of the frame, so Start and Update of this copy do not run.
@@ -39,10 +38,9 @@ public class ManejadorMusicaFondo : MonoBehaviour
 	// Update is called once per frame
 	public virtual void Update()
 	{
-		bool returnValue = true;
 		// Checked every frame, so a change to the global setting mutes or unmutes the music within
 		// one frame.
-		if (VariablesGlobales.ReproducirMusica == returnValue)
+		if (VariablesGlobales.ReproducirMusica)
 			SoundSource.audio.mute = false;
 		else
 			SoundSource.audio.mute = true;

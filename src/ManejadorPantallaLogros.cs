@@ -47,7 +47,6 @@ public class ManejadorPantallaLogros : MonoBehaviour {
 	
 	public void Update () {
 		
-		bool bp = true;
 	 
 	 // Touch events
         if (Input.touchCount > 0) {
@@ -70,9 +69,8 @@ public class ManejadorPantallaLogros : MonoBehaviour {
             // off before lifting.
             if (ImagenBotonMainMenu.HitTest(Input.GetTouch(0).position)){
 				float alfa = 0.5f;
-				float beta = alfa;
 				Color color = ImagenBotonMainMenu.color;
-				color.a = beta; ImagenBotonMainMenu.color = color;
+				color.a = alfa; ImagenBotonMainMenu.color = color;
 				BotonMainMenuPulsado = true;
 			}
         }
@@ -80,16 +78,15 @@ public class ManejadorPantallaLogros : MonoBehaviour {
 		
 	// Boton Main Menu Pulsado
 		
-		if (Input.touchCount == 0 && BotonMainMenuPulsado == bp){
+		if (Input.touchCount == 0 && BotonMainMenuPulsado){
 			
 			// The loading text is shown before the load call, because the current scene is
 			// replaced once the load runs.
 			ObjetoTextoLoading.SetActive(true);
 			
 			float alfa = 0.7f;
-			float beta = alfa;
 			Color color = ImagenBotonMainMenu.color;
-			color.a = beta; ImagenBotonMainMenu.color = color;
+			color.a = alfa; ImagenBotonMainMenu.color = color;
 			
 			// The scene name must match a scene included in the build.
 			Application.LoadLevel("ESCENA_INTERMEDIA_INTERSTICIAL");
@@ -125,9 +122,8 @@ public class ManejadorPantallaLogros : MonoBehaviour {
 	// Main Menu Texture
 		
 		float alfa = 0.7f;
-		float beta = alfa;
 		Color color = ImagenBotonMainMenu.color;
-		color.a = beta; ImagenBotonMainMenu.color = color;
+		color.a = alfa; ImagenBotonMainMenu.color = color;
 		// With a zero position and zero scale, the button's pixelInset is used as an absolute
 		// screen rectangle in pixels; z = 1 only sets its draw order among GUI textures.
 		ImagenBotonMainMenu.transform.position = Vector3.zero;

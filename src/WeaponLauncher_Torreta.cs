@@ -103,8 +103,6 @@ public class WeaponLauncher_Torreta : MonoBehaviour {
 	
 	public virtual void Update () {
 		
-		bool b = true;
-		
 		//Script para hacer que los bulbos durén menos que el arma, para que se vea más contínuo
 		if(FlashActivo){
 			
@@ -139,7 +137,7 @@ public class WeaponLauncher_Torreta : MonoBehaviour {
 		}
 		
 		//Comprobar que el botón disparo está pulsado para poder disparar el arma
-		if(Disparar && BotonDisparoPulsado == b){
+		if(Disparar && BotonDisparoPulsado){
 			Shoot();
 			
 			// Recoil plays every frame the button is held, not only on frames a shot leaves.
