@@ -4,13 +4,13 @@ using Boo.Lang.Runtime;
 [System.Serializable]
 public class GameLogic : UnityEngine.MonoBehaviour
 {
-	private float Ancho_GUI_LAP;
+	private float Ancho_GUI_MARCADOR;
 	
-	private float Alto_GUI_LAP;
+	private float Alto_GUI_MARCADOR;
 	
-	private float Posicion_X_LAP;
+	private float Posicion_X_MARCADOR;
 	
-	private float Posicion_Y_LAP;
+	private float Posicion_Y_MARCADOR;
 	
 	private float AnchoPantalla;
 	
@@ -50,11 +50,11 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		}
 		this.ScriptInformacionGUIPartida = (InformacionGUIPartida)UnityEngine.GameObject.Find("InformacionGUIPartida").GetComponent(typeof(InformacionGUIPartida));
 		this.AnchoPantalla = UnityEngine.Screen.width;
-		this.Ancho_GUI_LAP = UnityEngine.Screen.width;
-		this.Alto_GUI_LAP = UnityEngine.Screen.width / 5;
+		this.Ancho_GUI_MARCADOR = UnityEngine.Screen.width;
+		this.Alto_GUI_MARCADOR = UnityEngine.Screen.width / 5;
 		// 0.001 of the screen size puts the label almost at the top-left corner.
-		this.Posicion_X_LAP = this.AnchoPantalla * 0.001f;
-		this.Posicion_Y_LAP = UnityEngine.Screen.height * 0.001f;
+		this.Posicion_X_MARCADOR = this.AnchoPantalla * 0.001f;
+		this.Posicion_Y_MARCADOR = UnityEngine.Screen.height * 0.001f;
 		this.MiSkin.label.fontSize = UnityEngine.Screen.width / 50;
 		this.MiSkin.label.normal.textColor = UnityEngine.Color.white;
 	}
@@ -136,11 +136,11 @@ public class GameLogic : UnityEngine.MonoBehaviour
 		if (VariablesGlobales.Modo == "Campaign")
 		{
 			// Remaining enemies are targets minus kills, combining ships and bosses.
-			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies Remaining : "), (this.NumeroNavesPasarLevel + this.NumeroBossPasarLevel) - (VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos)));
+			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_MARCADOR, this.Posicion_Y_MARCADOR, this.Ancho_GUI_MARCADOR, this.Alto_GUI_MARCADOR), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies Remaining : "), (this.NumeroNavesPasarLevel + this.NumeroBossPasarLevel) - (VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos)));
 		}
 		else if (VariablesGlobales.Modo == "Survival")
 		{
-			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_LAP, this.Posicion_Y_LAP, this.Ancho_GUI_LAP, this.Alto_GUI_LAP), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies : "), VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos));
+			UnityEngine.GUI.Label(new UnityEngine.Rect(this.Posicion_X_MARCADOR, this.Posicion_Y_MARCADOR, this.Ancho_GUI_MARCADOR, this.Alto_GUI_MARCADOR), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Health: ", this.ScriptDamagePlayer.HP), " Enemies : "), VariablesGlobales.NavesDestruidas + VariablesGlobales.BossDestruidos));
 		}
 	}
 	

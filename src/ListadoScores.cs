@@ -227,15 +227,15 @@ public class ListadoScores : MonoBehaviour
 			ImagenBotonMenuPrincipal.transform.position=PosicionBoton;
 			ImagenBotonMenuPrincipal.transform.localScale=Vector3.zero;
 			Rect InsetBoton=ImagenBotonMenuPrincipal.guiTexture.pixelInset;
-			float anchoBotonPausa=Screen.width/2.2f;
-			InsetBoton.width=anchoBotonPausa;
-			int altoBotonPausa=Screen.height/9;
-			InsetBoton.height=altoBotonPausa;
+			float anchoBotonMenuPrincipal=Screen.width/2.2f;
+			InsetBoton.width=anchoBotonMenuPrincipal;
+			int altoBotonMenuPrincipal=Screen.height/9;
+			InsetBoton.height=altoBotonMenuPrincipal;
 			// Centers the button: at 1100 px wide it is 500 wide and placed at x = 300.
-			float posBotonPausaX=Screen.width/2-InsetBoton.width/2;
-			InsetBoton.x=posBotonPausaX;
-			float posBotonPausaY=Screen.height/5.5f;
-			InsetBoton.y=posBotonPausaY;
+			float posBotonMenuPrincipalX=Screen.width/2-InsetBoton.width/2;
+			InsetBoton.x=posBotonMenuPrincipalX;
+			float posBotonMenuPrincipalY=Screen.height/5.5f;
+			InsetBoton.y=posBotonMenuPrincipalY;
 			ImagenBotonMenuPrincipal.guiTexture.pixelInset=InsetBoton;
 			
 			//Titulo

@@ -38,10 +38,10 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 	private int NumeroVueltas;
 	private int NumeroVehiculosDestruidos;
 
-	private float Ancho_GUI_CRONO;
-	private float Alto_GUI_CRONO;
-	private float Posicion_X_CRONO;
-	private float Posicion_Y_CRONO;
+	private float Ancho_GUI_MARCADOR;
+	private float Alto_GUI_MARCADOR;
+	private float Posicion_X_MARCADOR;
+	private float Posicion_Y_MARCADOR;
 
 	private float AnchoPantalla;
 	
@@ -77,10 +77,10 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 		
 		
 		AnchoPantalla=Screen.width;
-		Ancho_GUI_CRONO=Screen.width;
-		Alto_GUI_CRONO=Screen.width/10;
-		Posicion_X_CRONO=Screen.width/2-Ancho_GUI_CRONO/2;
-		Posicion_Y_CRONO=Screen.height/5;
+		Ancho_GUI_MARCADOR=Screen.width;
+		Alto_GUI_MARCADOR=Screen.width/10;
+		Posicion_X_MARCADOR=Screen.width/2-Ancho_GUI_MARCADOR/2;
+		Posicion_Y_MARCADOR=Screen.height/5;
 	}
 
 
@@ -314,9 +314,9 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 		AreaActivaBoton_ENTEROS5.height=NuevoAltoBoton2;
 		ImagenBotonVerClasificacionOnline.guiTexture.pixelInset=AreaActivaBoton_ENTEROS5;
 		
-		int NuevaPosX84=Screen.width/25;
+		int NuevaPosX2=Screen.width/25;
 		Rect AreaActivaBoton_ENTEROS6=ImagenBotonVerClasificacionOnline.guiTexture.pixelInset;
-		AreaActivaBoton_ENTEROS6.x=NuevaPosX84;
+		AreaActivaBoton_ENTEROS6.x=NuevaPosX2;
 		ImagenBotonVerClasificacionOnline.guiTexture.pixelInset=AreaActivaBoton_ENTEROS6;
 		
 		float NuevaPosY2=Screen.height/4.3f;
@@ -410,9 +410,9 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 		
 		
 		//la dimensionY es fija
-		int anchoNuevoT=(Screen.height)/7;
+		int altoNuevoT=(Screen.height)/7;
 		Rect pos2=Titulo.guiTexture.pixelInset;
-		pos2.height=anchoNuevoT;
+		pos2.height=altoNuevoT;
 		Titulo.guiTexture.pixelInset=pos2;
 		
 	
@@ -467,7 +467,7 @@ public class ManejadorPantallaIntroducirDatos : MonoBehaviour {
 
 		GUI.skin=MiSkin;
 	
-		GUI.Label(new Rect(Posicion_X_CRONO,Posicion_Y_CRONO,Ancho_GUI_CRONO,Alto_GUI_CRONO),"Enemys destroyed : "+VariablesGlobales.NavesDestruidas);			
+		GUI.Label(new Rect(Posicion_X_MARCADOR,Posicion_Y_MARCADOR,Ancho_GUI_MARCADOR,Alto_GUI_MARCADOR),"Enemys destroyed : "+VariablesGlobales.NavesDestruidas);			
 		NombreIntroducidoTextField=GUI.TextField(new Rect(PosX, PosY, AnchoTextField, AltoTextField), NombreIntroducidoTextField, 20); 
 	}
 
