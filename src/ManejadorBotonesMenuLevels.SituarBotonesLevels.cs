@@ -31,11 +31,8 @@ public partial class ManejadorBotonesMenuLevels : MonoBehaviour {
 
 
 		// Every button starts with this alpha before the disabled look is applied.
-		float intAlpha = 0.7f;
-
-
 		//Nos aseguramos de que el alpha base esta bien puesto al poner las imagenes en el mapa
-		float nivelAlpha = intAlpha;
+		float nivelAlpha = 0.7f;
 
 		//Color blanco de las imagenes a usar
 		Color blanco = ImagenBotonLevel_1.color;
